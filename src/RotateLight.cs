@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public partial class RotateLight : MonoBehaviour
+{
+    public RotateLight()
+    {
+        // Default values for the properties.
+        speed = -1.0f;
+    }
+
+    void Update()
+    {
+        // Degrees per second about local X; deltaTime makes rate frame-independent.
+        transform.Rotate(Vector3.right*speed*Time.deltaTime);
+    }
+}
