@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class AvoidEarlySoundRestart : MonoBehaviour
 {
+    public AudioSource audioSource;
+    public Text buttonText;
+
     /// <summary>
     /// Label is recomputed every frame, so it reverts to "Play sound" once the clip ends.
     /// </summary>

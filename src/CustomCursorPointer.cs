@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class CustomCursorPointer : MonoBehaviour
 {
+	public Texture2D cursorTexture2D;
+	public Vector2 hotSpot;
+	public CursorMode cursorMode;
+
 	public CustomCursorPointer()
 	{
 		hotSpot = Vector2.zero;

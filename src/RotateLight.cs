@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class RotateLight : MonoBehaviour
 {
+    public float speed;
+
     public RotateLight()
     {
         // Default values for the properties.
