@@ -25,8 +25,8 @@ public partial class CustomCursorPointer : MonoBehaviour
 		SetCustomCursor(null); 
 	}
 
-	void SetCustomCursor (Texture2D curText)
+	void SetCustomCursor (Texture2D texture)
 	{
-	    Cursor.SetCursor (curText, hotSpot, cursorMode);	
+	    Cursor.SetCursor (texture, hotSpot, cursorMode);	
 	}
 }
